@@ -160,6 +160,65 @@ namespace WindowsFormsApplication1
 
 
         /// <summary>
+        /// 粒子を１個生成し、付着するまで移動させる
+        /// </summary>
+        public void CreateParticle()
+        {
+            //フィールドからはみ出さない最大の半径
+            int max = Math.Min(w, h) / 2 - 1;
+            radius = Math.Min(radius, max);
+            while (true)
+            {
+                //生成位置の円周上から開始する
+                double t = r.NextDouble() * 2 * Math.PI;
+                int x = (int)Math.Round(radius * Math.Cos(t));
+                int y = (int)Math.Round(radius * Math.Sin(t));
+                //開始位置が埋まっている場合は生成しない
+                if (Field[X2F(x), Y2F(y)] != 0) return;
+
+                //付着するまで移動する
+                while (Inside(x, y) && !Touch(X2F(x), Y2F(y)))
+                {
+                    //ランダムな方向に１マス移動する
+                    switch (r.Next(4))
+                    {
+                        case 0: x++; break;
+                        case 1: x--; break;
+                        case 2: y++; break;
+                        default: y--; break;
+                    }
+                }
+                //フィールド外、または円から離れすぎた場合は破棄して円周上から再開する
+                if (!Inside(x, y)) continue;
+
+                //付着する
+                Field[X2F(x), Y2F(y)] = Particle;
+                Particle++;
+                //円の近くに付着した場合は半径を広げる
+                int d = (int)Math.Sqrt(x * x + y * y);
+                if (d + 5 > radius) radius = Math.Min(d + 5, max);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// フィールド内で、生成位置の円から離れすぎていないか
+        /// </summary>
+        private bool Inside(int x, int y)
+        {
+            return X2F(x) >= 0 && X2F(x) < w && Y2F(y) >= 0 && Y2F(y) < h && x * x + y * y <= 4 * radius * radius;
+        }
+
+        /// <summary>
+        /// 上下左右のいずれかが埋まっているか
+        /// </summary>
+        private bool Touch(int fx, int fy)
+        {
+            return (fx > 0 && Field[fx - 1, fy] != 0) || (fx < w - 1 && Field[fx + 1, fy] != 0)
+                || (fy > 0 && Field[fx, fy - 1] != 0) || (fy < h - 1 && Field[fx, fy + 1] != 0);
+        }
+
+        /// <summary>
         /// 背景画像を設定する
         /// </summary>
         /// <param name="im">背景画像</param>

@@ -31,7 +31,10 @@ namespace WindowsFormsApplication1
         private void InitializeComponent()
         {
             this.FPBField = new System.Windows.Forms.PictureBox();
+            this.components = new System.ComponentModel.Container();
             this.FBConfig = new System.Windows.Forms.Button();
+            this.FBStart = new System.Windows.Forms.Button();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.FPBField)).BeginInit();
             this.SuspendLayout();
             // 
@@ -55,11 +58,28 @@ namespace WindowsFormsApplication1
             this.FBConfig.UseVisualStyleBackColor = true;
             this.FBConfig.Click += new System.EventHandler(this.FBConfig_Click);
             // 
+            // FBStart
+            // 
+            this.FBStart.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.FBStart.Location = new System.Drawing.Point(512, 58);
+            this.FBStart.Name = "FBStart";
+            this.FBStart.Size = new System.Drawing.Size(82, 34);
+            this.FBStart.TabIndex = 2;
+            this.FBStart.Text = "スタート";
+            this.FBStart.UseVisualStyleBackColor = true;
+            this.FBStart.Click += new System.EventHandler(this.FBStart_Click);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 10;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(606, 500);
+            this.Controls.Add(this.FBStart);
             this.Controls.Add(this.FBConfig);
             this.Controls.Add(this.FPBField);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -75,5 +95,7 @@ namespace WindowsFormsApplication1
 
         private System.Windows.Forms.PictureBox FPBField;
         private System.Windows.Forms.Button FBConfig;
+        private System.Windows.Forms.Button FBStart;
+        private System.Windows.Forms.Timer timer1;
     }
 }

@@ -80,6 +80,20 @@ namespace WindowsFormsApplication1
             pen.Dispose();
         }
 
+        //粒子の生成を開始・停止する
+        private void FBStart_Click(object sender, EventArgs e)
+        {
+            timer1.Enabled = !timer1.Enabled;
+            FBStart.Text = timer1.Enabled ? "ストップ" : "スタート";
+        }
+
+        //１回に数個の粒子を生成し、再描画する
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 10; i++) DLAeng.CreateParticle();
+            FPBField.Invalidate();
+        }
+
         //設定画面を開く
         private void FBConfig_Click(object sender, EventArgs e)
         {
