@@ -167,7 +167,8 @@ namespace WindowsFormsApplication1
             //フィールドからはみ出さない最大の半径
             int max = Math.Min(w, h) / 2 - 1;
             radius = Math.Min(radius, max);
-            while (true)
+            //付着しないまま100個破棄した場合は生成しない（付着先が届かない場合に止まらないように）
+            for (int i = 0; i < 100; i++)
             {
                 //生成位置の円周上から開始する
                 double t = r.NextDouble() * 2 * Math.PI;

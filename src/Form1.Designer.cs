@@ -35,6 +35,10 @@ namespace WindowsFormsApplication1
             this.FBConfig = new System.Windows.Forms.Button();
             this.FBStart = new System.Windows.Forms.Button();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.FBBgImage = new System.Windows.Forms.Button();
+            this.FBReset = new System.Windows.Forms.Button();
+            this.FBClear = new System.Windows.Forms.Button();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.FPBField)).BeginInit();
             this.SuspendLayout();
             // 
@@ -74,11 +78,51 @@ namespace WindowsFormsApplication1
             this.timer1.Interval = 10;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
+            // FBBgImage
+            // 
+            this.FBBgImage.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.FBBgImage.Location = new System.Drawing.Point(512, 104);
+            this.FBBgImage.Name = "FBBgImage";
+            this.FBBgImage.Size = new System.Drawing.Size(82, 34);
+            this.FBBgImage.TabIndex = 3;
+            this.FBBgImage.Text = "背景画像";
+            this.FBBgImage.UseVisualStyleBackColor = true;
+            this.FBBgImage.Click += new System.EventHandler(this.FBBgImage_Click);
+            // 
+            // FBReset
+            // 
+            this.FBReset.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.FBReset.Location = new System.Drawing.Point(512, 150);
+            this.FBReset.Name = "FBReset";
+            this.FBReset.Size = new System.Drawing.Size(82, 34);
+            this.FBReset.TabIndex = 4;
+            this.FBReset.Text = "リセット";
+            this.FBReset.UseVisualStyleBackColor = true;
+            this.FBReset.Click += new System.EventHandler(this.FBReset_Click);
+            // 
+            // FBClear
+            // 
+            this.FBClear.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.FBClear.Location = new System.Drawing.Point(512, 196);
+            this.FBClear.Name = "FBClear";
+            this.FBClear.Size = new System.Drawing.Size(82, 34);
+            this.FBClear.TabIndex = 5;
+            this.FBClear.Text = "クリア";
+            this.FBClear.UseVisualStyleBackColor = true;
+            this.FBClear.Click += new System.EventHandler(this.FBClear_Click);
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "画像ファイル|*.bmp;*.png;*.jpg;*.jpeg;*.gif";
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(606, 500);
+            this.Controls.Add(this.FBClear);
+            this.Controls.Add(this.FBReset);
+            this.Controls.Add(this.FBBgImage);
             this.Controls.Add(this.FBStart);
             this.Controls.Add(this.FBConfig);
             this.Controls.Add(this.FPBField);
@@ -97,5 +141,9 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Button FBConfig;
         private System.Windows.Forms.Button FBStart;
         private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Button FBBgImage;
+        private System.Windows.Forms.Button FBReset;
+        private System.Windows.Forms.Button FBClear;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
     }
 }

@@ -57,8 +57,9 @@ namespace WindowsFormsApplication1
             int w = FPBField.Width;
             int h = FPBField.Height;
 
-            //背景
+            //背景（背景画像はフィールドと同じく左上から描く）
             g.Clear(DLAeng.BgColor);
+            if (DLAeng.BgImageFlag) g.DrawImage(DLAeng.InitBgImage, 0, 0);
 
             //粒子（中心値は０番目として描く）
             Bitmap bmp = new Bitmap(w, h);
@@ -92,6 +93,38 @@ namespace WindowsFormsApplication1
         {
             for (int i = 0; i < 10; i++) DLAeng.CreateParticle();
             FPBField.Invalidate();
+        }
+
+        //粒子の生成を停止する
+        private void StopGrowth()
+        {
+            timer1.Enabled = false;
+            FBStart.Text = "スタート";
+        }
+
+        //背景画像を読み込む
+        private void FBBgImage_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog(this) != DialogResult.OK) return;
+            StopGrowth();
+            DLAeng.SetBgImage(Image.FromFile(openFileDialog1.FileName), FPBField.Width, FPBField.Height);
+            FPBField.Refresh();
+        }
+
+        //背景画像をフィールドに戻す
+        private void FBReset_Click(object sender, EventArgs e)
+        {
+            StopGrowth();
+            DLAeng.Reset();
+            FPBField.Refresh();
+        }
+
+        //中心値だけに戻す
+        private void FBClear_Click(object sender, EventArgs e)
+        {
+            StopGrowth();
+            DLAeng.Clear();
+            FPBField.Refresh();
         }
 
         //設定画面を開く

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using WindowsFormsApplication1;
 using Xunit;
 
@@ -50,5 +51,17 @@ public class DLAengineTests
         //生成位置の円はフィールド内に収まり、下端に接する
         Assert.True(e.radius < 15);
         Assert.Contains(found.Values, p => p[1] == 29);
+    }
+
+    [Fact]
+    public void 付着先のない白い背景画像では生成せずに戻る()
+    {
+        DLAengine e = new DLAengine(200, 200);
+        Bitmap im = new Bitmap(200, 200);
+        Graphics.FromImage(im).Clear(Color.White);
+        e.SetBgImage(im, 200, 200);
+        e.CreateParticle();
+
+        Assert.Equal(1, e.Particle);
     }
 }
