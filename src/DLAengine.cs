@@ -238,7 +238,7 @@ namespace WindowsFormsApplication1
                 System.Drawing.Graphics.FromImage(BgImage);
             //拡大縮小して描画する
             g.Clear(Color.White);    //拡大縮小用の背景を初期化する
-            g.DrawImage(InitBgImage, 0, 0);
+            g.DrawImage(InitBgImage, 0, 0, w, h);
 
             //背景色を白色にする
             BgColor = Color.White;

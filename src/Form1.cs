@@ -57,9 +57,9 @@ namespace WindowsFormsApplication1
             int w = FPBField.Width;
             int h = FPBField.Height;
 
-            //背景（背景画像はフィールドと同じく左上から描く）
+            //背景（背景画像はフィールドと同じく描画領域の大きさに拡大縮小して描く）
             g.Clear(DLAeng.BgColor);
-            if (DLAeng.BgImageFlag) g.DrawImage(DLAeng.InitBgImage, 0, 0);
+            if (DLAeng.BgImageFlag) g.DrawImage(DLAeng.InitBgImage, 0, 0, w, h);
 
             //粒子（中心値は０番目として描く）
             Bitmap bmp = new Bitmap(w, h);

@@ -14,16 +14,16 @@ public class Form1Tests
         return bmp.GetPixel(x, y);
     }
 
-    //背景画像を読み込んで粒子を付着させたウィンドウ（白地の中心の右に黒い正方形）
+    //半分の大きさの背景画像を読み込んで粒子を付着させたウィンドウ（白地の中心の右に黒い正方形）
     static Form1 WithBgImage()
     {
         Form1 f = new Form1();
         f.Show();
         Control pic = f.Controls["FPBField"];
-        Bitmap im = new Bitmap(pic.Width, pic.Height);
+        Bitmap im = new Bitmap(pic.Width / 2, pic.Height / 2);
         Graphics g = Graphics.FromImage(im);
         g.Clear(Color.White);
-        g.FillRectangle(Brushes.Black, f.DLAeng.X2F(20), f.DLAeng.Y2F(10), 20, 20);
+        g.FillRectangle(Brushes.Black, f.DLAeng.X2F(20) / 2, f.DLAeng.Y2F(10) / 2, 10, 10);
         g.Dispose();
         f.DLAeng.SetBgImage(im, pic.Width, pic.Height);
         for (int k = 0; k < 20; k++) f.DLAeng.CreateParticle();
