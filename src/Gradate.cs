@@ -61,16 +61,16 @@ namespace WindowsFormsApplication1
 
             int ItemNum = maxnum / (c.Length - 1);    //境界の数
             int Amari = num % ItemNum;      //余り
-            int Majour = num / ItemNum;     //商
+            int Shou = num / ItemNum;       //商
 
-            if (Majour >= c.Length - 1)
+            if (Shou >= c.Length - 1)
             {
                 return Color.Purple;
             }
 
-            r = Grad(c[Majour].R, c[Majour + 1].R, Amari, ItemNum);
-            g = Grad(c[Majour].G, c[Majour + 1].G, Amari, ItemNum);
-            b = Grad(c[Majour].B, c[Majour + 1].B, Amari, ItemNum);
+            r = Grad(c[Shou].R, c[Shou + 1].R, Amari, ItemNum);
+            g = Grad(c[Shou].G, c[Shou + 1].G, Amari, ItemNum);
+            b = Grad(c[Shou].B, c[Shou + 1].B, Amari, ItemNum);
 
             return System.Drawing.Color.FromArgb(r, g, b);
         }
@@ -100,16 +100,16 @@ namespace WindowsFormsApplication1
 
             int ItemNum = maxnum / (c.Length-1);    //境界の数
             int Amari = num % ItemNum;      //余り
-            int Majour = num / ItemNum;     //商
+            int Shou = num / ItemNum;       //商
 
-            if (Majour >= c.Length-1)
+            if (Shou >= c.Length-1)
             {
                 return Color.Red;
             }
 
-            r = Grad(c[Majour].R, c[Majour + 1].R, Amari, ItemNum);
-            g = Grad(c[Majour].G, c[Majour + 1].G, Amari, ItemNum);
-            b = Grad(c[Majour].B, c[Majour + 1].B, Amari, ItemNum);
+            r = Grad(c[Shou].R, c[Shou + 1].R, Amari, ItemNum);
+            g = Grad(c[Shou].G, c[Shou + 1].G, Amari, ItemNum);
+            b = Grad(c[Shou].B, c[Shou + 1].B, Amari, ItemNum);
 
             return System.Drawing.Color.FromArgb(r, g, b);
         }
@@ -124,9 +124,7 @@ namespace WindowsFormsApplication1
         /// <returns>間の色成分の値</returns>
         private int Grad(int c1,int c2,int x1,int x2)
         {
-            int col = (int)(((double)c2*(double)x1+(double)c1*(double)(x2-x1))/(double)x2);
-
-            return col;
+            return (c2*x1+c1*(x2-x1))/x2;
         }
 
 
