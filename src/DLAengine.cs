@@ -104,22 +104,22 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Fieldにアクセス
         /// </summary>
-        /// <param name="width">x軸</param>
-        /// <param name="height">y軸</param>
-        public int GetField(int width, int height)
+        /// <param name="fx">x軸</param>
+        /// <param name="fy">y軸</param>
+        public int GetField(int fx, int fy)
         {
-            return Field[width, height];
+            return Field[fx, fy];
         }
 
         /// <summary>
         /// Fieldに値を設定
         /// </summary>
-        /// <param name="width">x軸</param>
-        /// <param name="height">y軸</param>
+        /// <param name="fx">x軸</param>
+        /// <param name="fy">y軸</param>
         /// <param name="value">設定する値</param>
-        public void SetField(int width, int height, int value)
+        public void SetField(int fx, int fy, int value)
         {
-            Field[width, height] = value;
+            Field[fx, fy] = value;
         }
 
         /// <summary>
@@ -263,18 +263,18 @@ namespace WindowsFormsApplication1
             }
 
             FieldClear();
-            for (int width = 0; width < w; width++)
+            for (int i = 0; i < w; i++)
             {
-                for (int height = 0; height < h; height++)
+                for (int j = 0; j < h; j++)
                 {
-                    Color getcol = BgImage.GetPixel(width, height);
+                    Color getcol = BgImage.GetPixel(i, j);
                     if (getcol.R == 255 && getcol.G == 255 && getcol.B == 255)
                     {
-                        Field[width, height] = 0;
+                        Field[i, j] = 0;
                     }
                     else
                     {
-                        Field[width, height] = -2;
+                        Field[i, j] = -2;
                     }
                 }
             }
